@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -19,6 +21,14 @@ namespace Mellaza.Tests
         {
             ClientSettingsSection section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/Mellaza.Properties.Settings");
             Properties.Settings.Default["Mellaza_Ixtaren_WebService"] = section.Settings.Get("Mellaza_Ixtaren_WebService").Value.ValueXml.InnerText;
+            // A failure inside a dialog's handler ends the test instead of waiting on an error window.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+        }
+
+        /// <summary>Logs in as the login dialog does: the service's answer becomes Main.loginUser.</summary>
+        protected static void LogIn(string name, string password)
+        {
+            Main.loginUser = Main.web.User_Login(new Ixtaren.User { UserName = name, UserPwd = Encrypt.stringToMD5(password) });
         }
     }
 
@@ -38,6 +48,16 @@ namespace Mellaza.Tests
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Presses a key as a user would: with no window manager, X sends keys to the window under
+        /// the pointer, so the pointer is moved over the form first.
+        /// </summary>
+        public static void Press(Form form, string key)
+        {
+            Point at = form.PointToScreen(new Point(form.ClientSize.Width / 2, form.ClientSize.Height / 2));
+            Process.Start("xdotool", "mousemove " + at.X + " " + at.Y + " key " + key).WaitForExit();
         }
 
         public static void Click(Form form, string text)

@@ -119,7 +119,9 @@ namespace VBprinter
         /// <summary>Draws the title, the headers and the rows from index next on, as many as fit; returns the next row.</summary>
         private static int PrintPage(PrintPageEventArgs e, DataGridView dgv, string title, int next)
         {
-            Rectangle area = e.MarginBounds;
+            // Drawn in points: Mono's print surface places text in points whatever the page unit.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            RectangleF area = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
             List<DataGridViewColumn> columns = VisibleColumns(dgv);
             List<DataGridViewRow> rows = Rows(dgv);
             float scale = (float)area.Width / Math.Max(1, columns.Sum(c => c.Width));
@@ -135,7 +137,7 @@ namespace VBprinter
                 float x = area.Left;
                 foreach (DataGridViewColumn column in columns)
                 {
-                    e.Graphics.DrawString(text(column), dgv.Font, Brushes.Black, new RectangleF(x, y, column.Width * scale, height));
+                    e.Graphics.DrawString(text(column), dgv.Font, Brushes.Black, x, y);
                     x += column.Width * scale;
                 }
                 y += height;

@@ -70,6 +70,10 @@ namespace Mellaza
                 "/pelletia/" + Properties.Settings.Default.printTemplet + "/" + Main.loginUser.Shop.ShopId;
             string filename = path + "/销货单.fa";
             string filename2 = path + "/销货单2.fa";
+            if (!Directory.Exists(path))
+            {
+                Directory.CreateDirectory(path);
+            }
             if (isShowDialog)
             {
                 dgVprint1.Print(dgv, true, filename);

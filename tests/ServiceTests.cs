@@ -104,9 +104,13 @@ namespace Mellaza.Tests
         }
 
         [Fact]
-        public void Order_print_settings_are_saved_to_the_login_shop()
+        public void Order_print_settings_are_saved_to_the_login_shop_on_first_use()
         {
             string title = "销货单 " + DateTime.Now.Ticks;
+            if (Directory.Exists(Templates))
+            {
+                Directory.Delete(Templates, true);
+            }
             Dialogs.Answer(f => Retitle(f, title));
 
             PrintHelper.PrintOrder(new DGVprint(), Grid(), true);

@@ -7,6 +7,13 @@ namespace Mellaza {
         static void Main() {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            using (Login login = new Login())
+            {
+                if (login.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
             Application.Run(new Main());
         }
     }

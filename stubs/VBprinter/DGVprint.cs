@@ -143,7 +143,6 @@ namespace VBprinter
                 y += height;
             }
             DrawRow(c => c.HeaderText);
-            e.Graphics.DrawLine(Pens.Black, area.Left, y, area.Right, y);
             for (int i = next; i < rows.Count; i++)
             {
                 if (y + height > area.Bottom)

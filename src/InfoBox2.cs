@@ -1,6 +1,4 @@
 namespace Mellaza {
-    using System;
-    using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -8,7 +6,6 @@ namespace Mellaza {
     /// 询问框：1 个按钮为 确定；2 个为 是/否；3 个为 是/否/取消。ShowDialog 返回所点的按钮。
     /// </summary>
     public class InfoBox2 : Form {
-        private IContainer components;
         private Label label1;
         private FlowLayoutPanel flowLayoutPanel1;
         private Button button1;
@@ -25,15 +22,6 @@ namespace Mellaza {
             }
             this.button2.Visible = buttons >= 2;
             this.button3.Visible = buttons >= 3;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

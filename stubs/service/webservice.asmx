@@ -50,10 +50,14 @@ namespace Mellaza.Service
     [WebService(Namespace = "http://www.ixtaren.example/")]
     public class WebService : System.Web.Services.WebService
     {
+        static XElement Data()
+        {
+            return XElement.Load(Path.Combine(HttpRuntime.AppDomainAppPath, "data.xml"));
+        }
+
         static XElement ShopData(int shopId)
         {
-            XElement data = XElement.Load(Path.Combine(HttpRuntime.AppDomainAppPath, "data.xml"));
-            return data.Elements("shop").FirstOrDefault(s => (int)s.Attribute("id") == shopId) ?? new XElement("shop");
+            return Data().Elements("shop").FirstOrDefault(s => (int)s.Attribute("id") == shopId) ?? new XElement("shop");
         }
 
         static Depot ToDepot(XElement depot)
@@ -69,8 +73,7 @@ namespace Mellaza.Service
         [WebMethod]
         public User User_Login(User user)
         {
-            XElement data = XElement.Load(Path.Combine(HttpRuntime.AppDomainAppPath, "data.xml"));
-            XElement found = data.Descendants("user").FirstOrDefault(u => (string)u.Attribute("name") == user.UserName && (string)u.Attribute("pwd") == user.UserPwd);
+            XElement found = Data().Descendants("user").FirstOrDefault(u => (string)u.Attribute("name") == user.UserName && (string)u.Attribute("pwd") == user.UserPwd);
             if (found == null)
             {
                 return null;

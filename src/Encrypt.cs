@@ -23,6 +23,7 @@ namespace Mellaza
             byte[] s;
             // 加密后是一个字节类型的数组
             s = md5.ComputeHash(Encoding.UTF8.GetBytes(cl));
+            md5.Clear();
             for (int i = 0; i < s.Length; i++)
             {
                 // 将得到的字符串使用十六进制类型格式。格式后的字符是小写的字母，如果使用大写（X）则格式后的字符是大写字符 

@@ -9,8 +9,10 @@ namespace Mellaza
         /// </summary>
         public static void ShowBox()
         {
-            InfoBox f= new InfoBox();
-            f.ShowDialog();
+            using (InfoBox f= new InfoBox())
+            {
+                f.ShowDialog();
+            }
         }
         /// <summary>
         /// 显示错误信息
@@ -18,8 +20,10 @@ namespace Mellaza
         /// <param name="error"></param>
         public static void ShowBox(string error)
         {
-            InfoBox f = new InfoBox(error);
-            f.ShowDialog();
+            using (InfoBox f = new InfoBox(error))
+            {
+                f.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -29,8 +33,10 @@ namespace Mellaza
         /// <param name="buttons"></param>
         public static DialogResult ShowBox(string info,int buttons)
         {
-            InfoBox2 f = new InfoBox2(info, buttons);
-            return f.ShowDialog();
+            using (InfoBox2 f = new InfoBox2(info, buttons))
+            {
+                return f.ShowDialog();
+            }
         }
     }
 }

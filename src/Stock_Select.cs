@@ -13,11 +13,11 @@ namespace Mellaza {
         private DataGridViewX dataGridView1;
         private DataGridViewTextBoxColumn depotName;
         private DataGridViewTextBoxColumn depotId;
-        private string Parent = "";
+        private string parentForm = "";
 
         public Stock_Select(string parentForm) {
             this.InitializeComponent();
-            this.Parent = parentForm;
+            this.parentForm = parentForm;
         }
 
         private void dataGridView1_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -57,14 +57,13 @@ namespace Mellaza {
             {
                 return;
             }
-            string parent = this.Parent;
-            if (parent != null)
+            if (this.parentForm != null)
             {
                 // Only "StockCheck" and "Order" are handled; any other value, or null, writes
                 // nothing and leaves the dialog open.
-                if (!(parent == "StockCheck"))
+                if (this.parentForm != "StockCheck")
                 {
-                    if (parent == "Order")
+                    if (this.parentForm == "Order")
                     {
                         Mellaza.Order2.depot.DepotName = this.dataGridView1.CurrentRow.Cells["depotName"].Value.ToString();
                         // The id is read back from the hidden column, so it is always the value

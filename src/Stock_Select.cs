@@ -32,7 +32,7 @@ namespace Mellaza {
             this.dataGridView1.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.False;
             this.dataGridView1.RowsDefaultCellStyle.BackColor = Settings.Default.rowsDefaultCellStyle;
             this.dataGridView1.AlternatingRowsDefaultCellStyle.BackColor = Settings.Default.alternatingRowsDefaultCellStyle;
-            foreach (Mellaza.Ixtaren.Depot depot in Main.web.Depot_Get(Mellaza.Main.loginUser.Shop))
+            foreach (Depot depot in Main.web.Depot_Get(Main.loginUser.Shop))
             {
                 DataGridViewRow row = this.dataGridView1.Rows[this.dataGridView1.Rows.Add()];
                 // The cell names must match the column Names set in InitializeComponent, or the
@@ -65,10 +65,10 @@ namespace Mellaza {
                 {
                     if (this.parentForm == "Order")
                     {
-                        Mellaza.Order2.depot.DepotName = this.dataGridView1.CurrentRow.Cells["depotName"].Value.ToString();
+                        Order2.depot.DepotName = this.dataGridView1.CurrentRow.Cells["depotName"].Value.ToString();
                         // The id is read back from the hidden column, so it is always the value
                         // Depot_Get returned.
-                        Mellaza.Order2.depot.DepotId = Convert.ToInt32(this.dataGridView1.CurrentRow.Cells["depotId"].Value.ToString());
+                        Order2.depot.DepotId = Convert.ToInt32(this.dataGridView1.CurrentRow.Cells["depotId"].Value.ToString());
                         // Setting DialogResult closes the modal dialog, so the caller reads
                         // Order2.depot once ShowDialog returns.
                         base.DialogResult = DialogResult.OK;
@@ -76,8 +76,8 @@ namespace Mellaza {
                 }
                 else
                 {
-                    Mellaza.Stock_Check.psSearch.Depot.DepotName = this.dataGridView1.CurrentRow.Cells["depotName"].Value.ToString();
-                    Mellaza.Stock_Check.psSearch.Depot.DepotId = Convert.ToInt32(this.dataGridView1.CurrentRow.Cells["depotId"].Value.ToString());
+                    Stock_Check.psSearch.Depot.DepotName = this.dataGridView1.CurrentRow.Cells["depotName"].Value.ToString();
+                    Stock_Check.psSearch.Depot.DepotId = Convert.ToInt32(this.dataGridView1.CurrentRow.Cells["depotId"].Value.ToString());
                     base.DialogResult = DialogResult.OK;
                 }
             }

@@ -17,12 +17,11 @@ namespace Mellaza
             return Encrypt.toMD5(Encrypt.toMD5(myString).Substring(2, 10));
         }
         private static string toMD5(string myString) {
-            String cl = myString;
             String pwd = "";
             MD5 md5 = MD5.Create();//实例化一个md5对像
             byte[] s;
             // 加密后是一个字节类型的数组
-            s = md5.ComputeHash(Encoding.UTF8.GetBytes(cl));
+            s = md5.ComputeHash(Encoding.UTF8.GetBytes(myString));
             md5.Clear();
             for (int i = 0; i < s.Length; i++)
             {
